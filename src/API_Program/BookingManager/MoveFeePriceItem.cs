@@ -1,0 +1,93 @@
+namespace API_Program.BookingManager {
+    using System.Runtime.Serialization;
+    using System;
+
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MoveFeePriceItem", Namespace="http://schemas.navitaire.com/WebServices/DataContracts/Booking")]
+    [System.SerializableAttribute()]
+    public partial class MoveFeePriceItem : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private short PassengerNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private API_Program.BookingManager.PassengerFee PassengerFeeField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public short PassengerNumber {
+            get {
+                return this.PassengerNumberField;
+            }
+            set {
+                if ((this.PassengerNumberField.Equals(value) != true)) {
+                    this.PassengerNumberField = value;
+                    this.RaisePropertyChanged("PassengerNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public API_Program.BookingManager.PassengerFee PassengerFee {
+            get {
+                return this.PassengerFeeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PassengerFeeField, value) != true)) {
+                    this.PassengerFeeField = value;
+                    this.RaisePropertyChanged("PassengerFee");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler handler;
+                System.ComponentModel.PropertyChangedEventHandler previous;
+                handler = this.propertyChangedField;
+                do {
+                    previous = handler;
+                    System.ComponentModel.PropertyChangedEventHandler updated;
+                    updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, previous);
+                }
+                while ((handler != previous));
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler handler;
+                System.ComponentModel.PropertyChangedEventHandler previous;
+                handler = this.propertyChangedField;
+                do {
+                    previous = handler;
+                    System.ComponentModel.PropertyChangedEventHandler updated;
+                    updated = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previous, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, updated, previous);
+                }
+                while ((handler != previous));
+            }
+        }
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

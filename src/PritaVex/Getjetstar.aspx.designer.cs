@@ -1,0 +1,7 @@
+namespace PritaVex
+{
+    public partial class GetJetstar
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
