@@ -23,7 +23,7 @@ namespace PritaVex
                 apiServices.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 apiServices.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Tokenkey);
 
-                HttpResponseMessage responseUpdateTicket = apiServices.PostAsync("http://api.caresoft.vn/" + DomainName + "/api/v1/tickets", new StringContent(Data, Encoding.UTF8, "application/json")).Result;
+                HttpResponseMessage responseUpdateTicket = apiServices.PostAsync(System.Configuration.ConfigurationManager.AppSettings["CaresoftUrl"] + DomainName + "/api/v1/tickets", new StringContent(Data, Encoding.UTF8, "application/json")).Result;
 
                 dynamic resultUpdateTicket = responseUpdateTicket.Content.ReadAsStringAsync().Result;
 
@@ -42,7 +42,7 @@ namespace PritaVex
                 apiServices.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 apiServices.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer",Tokenkey);
 
-                HttpResponseMessage responseUpdateTicket = apiServices.PutAsync("http://api.caresoft.vn/" + DomainName + "/api/v1/tickets/" + TicketID, new StringContent(Data, Encoding.UTF8, "application/json")).Result;
+                HttpResponseMessage responseUpdateTicket = apiServices.PutAsync(System.Configuration.ConfigurationManager.AppSettings["CaresoftUrl"] + DomainName + "/api/v1/tickets/" + TicketID, new StringContent(Data, Encoding.UTF8, "application/json")).Result;
 
                 dynamic resultUpdateTicket = responseUpdateTicket.Content.ReadAsStringAsync().Result;
 

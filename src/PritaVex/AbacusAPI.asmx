@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="AbacusAPI.asmx.cs" Class="PritaVex.AbacusAPI" %>

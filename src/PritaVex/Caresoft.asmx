@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="Caresoft.asmx.cs" Class="PritaVex.Caresoft" %>

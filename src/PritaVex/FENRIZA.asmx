@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="FENRIZA.asmx.cs" Class="PritaVex.FENRIZA" %>

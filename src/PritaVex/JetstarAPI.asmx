@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="JetstarAPI.asmx.cs" Class="PritaVex.JetstarAPI" %>

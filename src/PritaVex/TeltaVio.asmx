@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="TeltaVio.asmx.cs" Class="PritaVex.TeltaVio" %>

@@ -1,0 +1,60 @@
+// Stand-ins for the outside services the program calls, all in one process on 127.0.0.1.
+// Each stand-in is a class of its own with a Start() method; Main starts them all.
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+
+namespace Stubs
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            CaresoftStub.Start();
+            Console.WriteLine("stubs ready");
+            Thread.Sleep(Timeout.Infinite);
+        }
+
+        /// <summary>Serves every request to prefix on a thread of its own with handle.</summary>
+        public static void Listen(string prefix, Action<HttpListenerContext> handle)
+        {
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext ctx = listener.GetContext();
+                    ThreadPool.QueueUserWorkItem(_ =>
+                    {
+                        try { handle(ctx); }
+                        catch (Exception ex) { Reply(ctx, 500, ex.Message, "text/plain"); }
+                    });
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public static string Body(HttpListenerContext ctx)
+        {
+            using (StreamReader reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                return reader.ReadToEnd();
+        }
+
+        public static void Reply(HttpListenerContext ctx, int status, string body, string contentType)
+        {
+            try
+            {
+                byte[] data = Encoding.UTF8.GetBytes(body);
+                ctx.Response.StatusCode = status;
+                ctx.Response.ContentType = contentType + "; charset=utf-8";
+                ctx.Response.ContentLength64 = data.Length;
+                ctx.Response.OutputStream.Write(data, 0, data.Length);
+                ctx.Response.Close();
+            }
+            catch (Exception) { }
+        }
+    }
+}
