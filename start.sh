@@ -10,7 +10,23 @@ mkdir -p "$RUN_DIR"
 dotnet build "$ROOT/src/PritaVex/PritaVex.csproj" -nologo -v q
 dotnet build "$ROOT/stubs/Stubs.csproj" -nologo -v q
 
-mono "$ROOT/stubs/bin/Stubs.exe" > "$RUN_DIR/stubs.log" 2>&1 &
+# The mail stand-in's certificate (for the host name localhost), signed by a CA that the system and Mono trust.
+CERT_DIR=/usr/local/share/pritavex
+if [ ! -f "$CERT_DIR/smtp.pfx" ]; then
+  mkdir -p "$CERT_DIR"
+  tmp="$(mktemp -d)"
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=PritaVex test mail CA" -keyout "$tmp/ca.key" -out "$tmp/ca.crt" 2>/dev/null
+  openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout "$tmp/smtp.key" -out "$tmp/smtp.csr" 2>/dev/null
+  printf 'subjectAltName=DNS:localhost\nextendedKeyUsage=serverAuth\n' > "$tmp/ext"
+  openssl x509 -req -days 3650 -in "$tmp/smtp.csr" -CA "$tmp/ca.crt" -CAkey "$tmp/ca.key" -CAcreateserial -extfile "$tmp/ext" -out "$tmp/smtp.crt" 2>/dev/null
+  openssl pkcs12 -export -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1 -passout pass: \
+    -inkey "$tmp/smtp.key" -in "$tmp/smtp.crt" -out "$CERT_DIR/smtp.pfx"
+  cp "$tmp/ca.crt" /usr/local/share/ca-certificates/pritavex-mail-ca.crt
+  update-ca-certificates > /dev/null
+  rm -rf "$tmp"
+fi
+
+SMTP_MAIL_DIR="$RUN_DIR/mail" mono "$ROOT/stubs/bin/Stubs.exe" > "$RUN_DIR/stubs.log" 2>&1 &
 echo $! >> "$RUN_DIR/pids"
 for i in $(seq 1 100); do grep -q "stubs ready" "$RUN_DIR/stubs.log" && break; sleep 0.2; done
 

@@ -16,7 +16,7 @@ namespace PritaVex
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
-            System.Net.Mail.SmtpClient sc = new System.Net.Mail.SmtpClient("smtp.mailhost.example", 587);
+            System.Net.Mail.SmtpClient sc = new System.Net.Mail.SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"], 587);
             System.Net.Mail.MailMessage mm = new System.Net.Mail.MailMessage("customerservices@carrier.example", "recipient@mailbox.example", "hello", "ok ok");
             try
             {
