@@ -14,7 +14,7 @@ namespace PritaVex.Tests
     {
         public const string Url = "http://127.0.0.1:8080/";
         public static readonly string Root = FindRoot();
-        readonly string runDir = Path.Combine(Path.GetTempPath(), "pritavex-tests-" + Guid.NewGuid().ToString("N"));
+        public readonly string runDir = Path.Combine(Path.GetTempPath(), "pritavex-tests-" + Guid.NewGuid().ToString("N"));
         public readonly HttpClient Http = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
 
         public ProgramFixture()
