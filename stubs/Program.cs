@@ -14,6 +14,7 @@ namespace Stubs
         {
             CaresoftStub.Start();
             SmtpStub.Start();
+            AbacusStub.Start();
             Console.WriteLine("stubs ready");
             Thread.Sleep(Timeout.Infinite);
         }
