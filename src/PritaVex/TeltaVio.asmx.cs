@@ -84,30 +84,6 @@ namespace PritaVex
                 Data += "                                </SupplementaryName>";
                 Data += "                              </SupplementaryNameInfo>";
             }
-            for (int i = 0; i < paxs.Length; i++)
-            {
-                var pax = paxs[i].Split('_');
-                Data += "                            <NameInfo id=\"" + (10002 + i) + "\">";
-                Data += "                              <PersonName>";
-                Data += "                                <Surname>" + pax[1] + "</Surname>";
-                Data += "                                <GivenName>" + pax[2] + "</GivenName>";
-                Data += "                                <TitlePrefix>" + pax[0] + "</TitlePrefix>";
-                Data += "                              </PersonName>";
-                Data += "                              <TitleRelationshipDesc>Self</TitleRelationshipDesc>";
-                Data += "                              <BirthDt>" + pax[3] + "</BirthDt>";
-                Data += "                              <Gender>" + (((pax[0] == "MR") || (pax[0] == "MSTR")) ? "M" : "F") + "</Gender>";
-                Data += "                              <IdNumberTypeCd>" + pax[4] + "</IdNumberTypeCd>";
-                Data += "                              <IdNumber>" + pax[5] + "</IdNumber>";
-                Data += "                            </NameInfo>";
-                Data += "                            <SupplementaryNameInfo>";
-                Data += "                                <SupplementaryNameCd>Alias</SupplementaryNameCd>";
-                Data += "                                <SupplementaryName>";
-                Data += "                                  <Surname>" + pax[1] + "</Surname>";
-                Data += "                                  <GivenName>" + pax[2] + "</GivenName>";
-                Data += "                                  <TitlePrefix>" + pax[0] + "</TitlePrefix>";
-                Data += "                                </SupplementaryName>";
-                Data += "                              </SupplementaryNameInfo>";
-            }
             Data += "                            <Addr id=\"2001\" NameInfoRef=\"10001\">";
             Data += "                              <Addr1>" + address + "</Addr1>";
             Data += "                              <Addr2 />";
@@ -211,7 +187,7 @@ namespace PritaVex
 
             clsWebProcess web = new clsWebProcess();
             CookieContainer cont = new CookieContainer();
-            string sResult = web.GetWebContent("https://syndeo.atuat.acegroup.com/WebServices/Acord/AcordService.asmx?op=GetTravelPolicy", ref cont, Data, "POST", "", "", "text/xml");
+            string sResult = web.GetWebContent(System.Configuration.ConfigurationManager.AppSettings["InsuranceUrl"] + "?op=GetTravelPolicy", ref cont, Data, "POST", "", "", "text/xml");
             XmlSerializer serializer = new XmlSerializer(typeof(SolviZa.Envelope));
 
             StringReader reader = new StringReader(sResult.ToString().Replace("Com.acegroup", "Comacegroup"));
@@ -267,27 +243,6 @@ namespace PritaVex
             Data += "            <InsuredOrPrincipal>";
             Data += "              <GeneralPartyInfo>";
             var paxs = paxInfo.Split('|');
-            for (int i = 0; i < paxs.Length; i++)
-            {
-                var pax = paxs[i].Split('_');
-                switch (pax[0])
-                {
-                    case "MR":
-                    case "MS":
-                    case "MRS":
-                        pax[0] = "Adult";
-                        break;
-                    case "MSTR":
-                    case "MISS":
-                        pax[0] = "Child";
-                        break;
-                }
-
-                Data += "                <NameInfo>";
-                Data += "                  <TitleRelationshipDesc>" + pax[0] + "</TitleRelationshipDesc>";
-                Data += "                  <BirthDt>" + pax[3] + "</BirthDt>";
-                Data += "                </NameInfo>";
-            }
             for (int i = 0; i < paxs.Length; i++)
             {
                 var pax = paxs[i].Split('_');
@@ -395,7 +350,7 @@ namespace PritaVex
 
             clsWebProcess web = new clsWebProcess();
             CookieContainer cont = new CookieContainer();
-            string sResult = web.GetWebContent("https://syndeo.atuat.acegroup.com/WebServices/Acord/AcordService.asmx?op=GetTravelQuote", ref cont, Data, "POST", "", "", "text/xml");
+            string sResult = web.GetWebContent(System.Configuration.ConfigurationManager.AppSettings["InsuranceUrl"] + "?op=GetTravelQuote", ref cont, Data, "POST", "", "", "text/xml");
             XmlSerializer serializer = new XmlSerializer(typeof(PelneDex.Envelope));
 
             StringReader reader = new StringReader(sResult.ToString().Replace("Com.acegroup", "Comacegroup"));
