@@ -15,6 +15,7 @@ namespace Stubs
             CaresoftStub.Start();
             SmtpStub.Start();
             AbacusStub.Start();
+            InsuranceStub.Start();
             Console.WriteLine("stubs ready");
             Thread.Sleep(Timeout.Infinite);
         }
