@@ -33,7 +33,7 @@ namespace PritaVex
             // Create cookie (with your authenticated token)
             CookieContainer myContainer = new CookieContainer();
             // Send request
-            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create("http://booking.example/api/po/getapprovedorders");
+            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["FENRIZAUrl"] + "api/po/getapprovedorders");
             webRequest.Headers.Add("Authorization", "Basic " + authenticationCredential);
             webRequest.CookieContainer = myContainer;
             webRequest.PreAuthenticate = true;
@@ -58,7 +58,7 @@ namespace PritaVex
             // Create cookie (with your authenticated token)
             CookieContainer myContainer = new CookieContainer();
             // Send request
-            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create("http://booking.example/api/po/getRefundOrders");
+            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["FENRIZAUrl"] + "api/po/getRefundOrders");
             webRequest.Headers.Add("Authorization", "Basic " + authenticationCredential);
             webRequest.CookieContainer = myContainer;
             webRequest.PreAuthenticate = true;
@@ -93,7 +93,7 @@ namespace PritaVex
             CookieContainer myContainer = new CookieContainer();
 
             // Send request
-            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create("http://booking.example/api/po/markImportedPOs");
+            HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["FENRIZAUrl"] + "api/po/markImportedPOs");
             webRequest.Headers.Add("Authorization", "Basic " + authenticationCredential);
             webRequest.CookieContainer = myContainer;
             webRequest.PreAuthenticate = true;
