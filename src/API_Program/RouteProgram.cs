@@ -10,7 +10,7 @@ namespace API_Program
         static Countries[] _Countries = null;
         public static Countries[] RetrieveRoutes()
         {
-            string uri = "http://www.jetstar.com/au/en/services/LoadLocationService";
+            string uri = System.Configuration.ConfigurationManager.AppSettings["LocationServiceUrl"];
             HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(uri);
             webRequest.Proxy = null;
             HttpWebResponse response = (HttpWebResponse)webRequest.GetResponse();
