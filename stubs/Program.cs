@@ -14,6 +14,7 @@ namespace Stubs
         {
             CaresoftStub.Start();
             FenrizaStub.Start();
+            JetstarSiteStub.Start();
             LocationStub.Start();
             Console.WriteLine("stubs ready");
             Thread.Sleep(Timeout.Infinite);

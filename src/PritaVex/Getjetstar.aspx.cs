@@ -25,16 +25,16 @@ namespace PritaVex
                 // One cookie jar is shared by every request below, so the session opened by the
                 // form page carries through to the final search.
                 CookieContainer jarVJ = new CookieContainer();
-                var client = new RestClient("https://booknow.jetstar.com/Search.aspx");
+                var client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
                 client.CookieContainer = jarVJ;
                 var request = new RestRequest(Method.GET);
                 request.AddParameter("culture", "vi-VN");
                 request.AddHeader("cache-control", "no-cache");
                 IRestResponse response = client.Execute(request);
-                client = new RestClient("https://booknow.jetstar.com/Search.aspx");
+                client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
                 client.CookieContainer = jarVJ;
                 request = new RestRequest(Method.POST);
-                request.AddHeader("Referer", "https://booknow.jetstar.com/Search.aspx");
+                request.AddHeader("Referer", System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
                 // The route, dates and currency in this post are fixed; only the passenger counts
                 // come from the query string. The real route and date go into the final request.
                 request.AddParameter("ControlGroupSearchView%24AvailabilitySearchInputSearchView%24DropDownListCurrency", "VND");
@@ -65,7 +65,7 @@ namespace PritaVex
                 request.AddParameter("pageToken", "");
                 request.AddParameter("ControlGroupSearchView%24AvailabilitySearchInputSearchView%24fromCS", "yes");
                 response = client.Execute(request);
-                client = new RestClient("https://booknow.jetstar.com/Search.aspx");
+                client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
                 client.CookieContainer = jarVJ;
                 request = new RestRequest(Method.GET);
                 request.AddParameter("culture", "vi-VN");
@@ -73,7 +73,7 @@ namespace PritaVex
                 response = client.Execute(request);
                 // Each query value is URL-encoded before joining; a missing parameter yields an
                 // empty value. The travel date is read from "departdate2".
-                client = new RestClient("https://booking.jetstar.com/vn/vi/booking/search-flights?origin1=" + HttpUtility.UrlEncode(Request.QueryString["from"])+"&destination1="+ HttpUtility.UrlEncode(Request.QueryString["to"])+ "&departuredate1="+ HttpUtility.UrlEncode(Request.QueryString["departdate2"])+ "&adults="+ HttpUtility.UrlEncode(Request.QueryString["adt"])+ "&children="+ HttpUtility.UrlEncode(Request.QueryString["chd"])+ "&infants="+ HttpUtility.UrlEncode(Request.QueryString["inf"])+ "&currency=VND");
+                client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarFlightsUrl"] + "?origin1=" + HttpUtility.UrlEncode(Request.QueryString["from"])+"&destination1="+ HttpUtility.UrlEncode(Request.QueryString["to"])+ "&departuredate1="+ HttpUtility.UrlEncode(Request.QueryString["departdate2"])+ "&adults="+ HttpUtility.UrlEncode(Request.QueryString["adt"])+ "&children="+ HttpUtility.UrlEncode(Request.QueryString["chd"])+ "&infants="+ HttpUtility.UrlEncode(Request.QueryString["inf"])+ "&currency=VND");
                 client.CookieContainer = jarVJ;
                 request = new RestRequest(Method.GET);
                 request.AddHeader("cache-control", "no-cache");
