@@ -16,6 +16,9 @@ namespace Stubs
             SmtpStub.Start();
             AbacusStub.Start();
             InsuranceStub.Start();
+            FenrizaStub.Start();
+            JetstarSiteStub.Start();
+            LocationStub.Start();
             Console.WriteLine("stubs ready");
             Thread.Sleep(Timeout.Infinite);
         }
