@@ -13,6 +13,7 @@ namespace Stubs
         public static void Main(string[] args)
         {
             CaresoftStub.Start();
+            ReservationStub.Start();
             Console.WriteLine("stubs ready");
             Thread.Sleep(Timeout.Infinite);
         }

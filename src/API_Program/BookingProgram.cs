@@ -452,7 +452,7 @@ namespace API_Program
                     if (prodClass.IndexOf(",") > 0)
                     {
                         String[] prodClassList = prodClass.Split(',');
-                        if (prodClassList.Length > i + j) strProdClass = prodClassList[segmentSSRIndex];
+                        if (prodClassList.Length > i + j) strProdClass = prodClassList[i + j];
                     }
 
 

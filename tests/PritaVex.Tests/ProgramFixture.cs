@@ -49,13 +49,19 @@ namespace PritaVex.Tests
         /// <summary>Calls a web method with HTTP POST and returns the root element of its reply.</summary>
         public XElement Post(string service, string method, params string[] nameValues)
         {
-            List<KeyValuePair<string, string>> form = new List<KeyValuePair<string, string>>();
-            for (int i = 0; i < nameValues.Length; i += 2)
-                form.Add(new KeyValuePair<string, string>(nameValues[i], nameValues[i + 1]));
-            HttpResponseMessage response = Http.PostAsync(Url + service + "/" + method, new FormUrlEncodedContent(form)).Result;
+            HttpResponseMessage response = Send(service, method, nameValues);
             string body = response.Content.ReadAsStringAsync().Result;
             Assert.True(response.IsSuccessStatusCode, body);
             return XElement.Parse(body);
+        }
+
+        /// <summary>Calls a web method with HTTP POST and returns the response as it is, failed or not.</summary>
+        public HttpResponseMessage Send(string service, string method, params string[] nameValues)
+        {
+            List<KeyValuePair<string, string>> form = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < nameValues.Length; i += 2)
+                form.Add(new KeyValuePair<string, string>(nameValues[i], nameValues[i + 1]));
+            return Http.PostAsync(Url + service + "/" + method, new FormUrlEncodedContent(form)).Result;
         }
 
         public void Dispose()

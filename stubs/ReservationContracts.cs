@@ -1,0 +1,52 @@
+// Service contracts of the reservation stand-in (SessionManager and BookingManager WCF services): only the
+// operations the program calls, with the contract Namespace, Name and Action strings of the program's
+// ISessionManager / IBookingManager and the program's own message and data contract classes.
+using System.ServiceModel;
+using API_Program.BookingManager;
+using Session = API_Program.SessionManager;
+
+namespace Stubs
+{
+    [ServiceContract(Namespace = Names.Ns, Name = "ISessionManager")]
+    public interface IReservationSession
+    {
+        [OperationContract(Action = Names.Session + "Logon", ReplyAction = Names.Session + "LogonResponse")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        [FaultContract(typeof(Session.APISecurityFault), Name = "APISecurityFault", Namespace = Names.Faults)]
+        Session.LogonResponse Logon(Session.LogonRequest request);
+
+        [OperationContract(Action = Names.Session + "Logout", ReplyAction = Names.Session + "LogoutResponse")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        [FaultContract(typeof(Session.APISecurityFault), Name = "APISecurityFault", Namespace = Names.Faults)]
+        Session.LogoutResponse Logout(Session.LogoutRequest request);
+
+        [OperationContract(Action = Names.Session + "ChangePassword", ReplyAction = Names.Session + "ChangePasswordResponse")]
+        [XmlSerializerFormat(SupportFaults = true)]
+        [FaultContract(typeof(Session.APISecurityFault), Name = "APISecurityFault", Namespace = Names.Faults)]
+        Session.ChangePasswordResponse ChangePassword(Session.ChangePasswordRequest request);
+    }
+
+    [ServiceContract(Namespace = Names.Ns, Name = "IBookingManager")]
+    public interface IReservationBooking
+    {
+        [OperationContract(Action = Names.Booking + "GetAvailability", ReplyAction = Names.Booking + "GetAvailabilityResponse")]
+        [FaultContract(typeof(APIFault), Name = "APIFault", Namespace = Names.Faults)]
+        GetAvailabilityResponse GetAvailability(GetAvailabilityRequest request);
+
+        [OperationContract(Action = Names.Booking + "GetItineraryPrice", ReplyAction = Names.Booking + "GetItineraryPriceResponse")]
+        [FaultContract(typeof(APIFault), Name = "APIFault", Namespace = Names.Faults)]
+        PriceItineraryResponse GetItineraryPrice(PriceItineraryRequest request);
+
+        [OperationContract(Action = Names.Booking + "Clear", ReplyAction = Names.Booking + "ClearResponse")]
+        [FaultContract(typeof(APIFault), Name = "APIFault", Namespace = Names.Faults)]
+        ClearResponse Clear(ClearRequest request);
+    }
+
+    static class Names
+    {
+        public const string Ns = "http://schemas.navitaire.com/WebServices";
+        public const string Session = Ns + "/ISessionManager/";
+        public const string Booking = Ns + "/IBookingManager/";
+        public const string Faults = Ns + "/FaultContracts";
+    }
+}
