@@ -183,11 +183,12 @@ namespace Stubs
 
         /// <summary>
         /// Adds each PaxSSR to its segment (by station pair) and its fee to its passenger. Returns the codes that
-        /// could not be sold: SSRs not in the list, or segments and passengers not on the booking.
+        /// cannot be sold (SSRs not in the list, or segments and passengers not on the booking); then nothing is added.
         /// </summary>
         public static List<string> AddSsrs(Booking booking, SSRRequest request)
         {
             List<string> refused = new List<string>();
+            var sold = new List<Tuple<Segment, Passenger, Ssr, PaxSSR>>();
             foreach (SegmentSSRRequest r in (request == null ? null : request.SegmentSSRRequests) ?? new SegmentSSRRequest[0])
             {
                 if (r == null || r.PaxSSRs == null) continue;
@@ -197,15 +198,19 @@ namespace Stubs
                     Ssr ssr;
                     Passenger pax = booking.Passengers.FirstOrDefault(x => x.PassengerNumber == paxSsr.PassengerNumber);
                     if (segment == null || pax == null || paxSsr.SSRCode == null || !Ssrs.TryGetValue(paxSsr.SSRCode, out ssr))
-                    {
                         refused.Add(paxSsr.SSRCode);
-                        continue;
-                    }
-                    paxSsr.SSRNumber = (short)(segment.PaxSSRs.Length + 1);
-                    paxSsr.FeeCode = ssr.FeeCode;
-                    segment.PaxSSRs = segment.PaxSSRs.Concat(new[] { paxSsr }).ToArray();
-                    AddFee(pax, ssr.FeeCode, ssr.Code, paxSsr.SSRNumber, Reference(segment), Money(ssr.Fee, booking.CurrencyCode), booking.CurrencyCode);
+                    else
+                        sold.Add(Tuple.Create(segment, pax, ssr, paxSsr));
                 }
+            }
+            if (refused.Count > 0)
+                return refused;
+            foreach (var s in sold)
+            {
+                s.Item4.SSRNumber = (short)(s.Item1.PaxSSRs.Length + 1);
+                s.Item4.FeeCode = s.Item3.FeeCode;
+                s.Item1.PaxSSRs = s.Item1.PaxSSRs.Concat(new[] { s.Item4 }).ToArray();
+                AddFee(s.Item2, s.Item3.FeeCode, s.Item3.Code, s.Item4.SSRNumber, Reference(s.Item1), Money(s.Item3.Fee, booking.CurrencyCode), booking.CurrencyCode);
             }
             return refused;
         }

@@ -11,7 +11,7 @@ using API_Program.BookingManager;
 
 namespace Stubs
 {
-    public static class ReservationStub
+    public static partial class ReservationStub
     {
         public class Agent { public string Domain, Name, Password, Organisation; }
 

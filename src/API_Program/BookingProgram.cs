@@ -1147,7 +1147,7 @@ namespace API_Program
                         addPaymentRequest3.addPaymentToBookingReqData.AccountNumber = sourceOrg;
                     }else
                     { 
-                        addPaymentRequest3.addPaymentToBookingReqData.AccountNumber = loBooking.POS.OrganizationCode;
+                        addPaymentRequest3.addPaymentToBookingReqData.AccountNumber = getBookingResponse.BookingData.POS.OrganizationCode;
                     }
                 }
                 // Card-style payment fields are sent for every mode except AG, PI and CA.
