@@ -19,6 +19,7 @@ namespace Stubs
             FenrizaStub.Start();
             JetstarSiteStub.Start();
             LocationStub.Start();
+            ReservationStub.Start();
             Console.WriteLine("stubs ready");
             Thread.Sleep(Timeout.Infinite);
         }
