@@ -27,7 +27,7 @@ namespace Stubs
     }
 
     [ServiceContract(Namespace = Names.Ns, Name = "IBookingManager")]
-    public interface IReservationBooking
+    public interface IReservationBooking : IReservationExtras
     {
         [OperationContract(Action = Names.Booking + "GetAvailability", ReplyAction = Names.Booking + "GetAvailabilityResponse")]
         [FaultContract(typeof(APIFault), Name = "APIFault", Namespace = Names.Faults)]

@@ -647,7 +647,7 @@ namespace API_Program
                             segSSRs[ssrIndex].ArrivalStation = segments[j].ArrivalStation;
                             segSSRs[ssrIndex].FlightDesignator = segments[j].FlightDesignator;
                             segSSRs[ssrIndex].STD = segments[j].STD;
-                            segSSRs[ssrIndex].PaxSSRs = new PaxSSR[ssrLength];
+                            segSSRs[ssrIndex].PaxSSRs = new PaxSSR[ssrLength * priceJourneyData.PaxCount];
                             for (int k = 0; k < segSSRs[ssrIndex].PaxSSRs.Length; k++)
                             {
                                 segSSRs[ssrIndex].PaxSSRs[k] = new PaxSSR();
@@ -714,6 +714,7 @@ namespace API_Program
                                 segSSRs[ssrIndex].PaxSSRs[k].SSRNumber = (short)ssrIndex;
                                 segSSRs[ssrIndex].PaxSSRs[k].PassengerNumber = (short)(k % priceJourneyData.PaxCount);
                             }
+                            ssrIndex++;
 
                         }
                         else
