@@ -11,9 +11,8 @@ using API_Program.BookingManager;
 
 namespace Stubs
 {
-    /// <summary>The seat and extras operations of the BookingManager contract (IReservationBooking inherits them).</summary>
-    [ServiceContract(Namespace = Names.Ns, Name = "IBookingManager")]
-    public interface IReservationExtras
+    /// <summary>The seat and extras operations of the BookingManager contract.</summary>
+    public partial interface IReservationBooking
     {
         [OperationContract(Action = Names.Booking + "GetSeatAvailability", ReplyAction = Names.Booking + "GetSeatAvailabilityResponse")]
         [FaultContract(typeof(APIFault), Name = "APIFault", Namespace = Names.Faults)]
