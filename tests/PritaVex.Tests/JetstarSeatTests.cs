@@ -53,7 +53,7 @@ namespace PritaVex.Tests
             Assert.StartsWith("Seats Available \n\n 4A:_(BULKHEAD,LEGROOM,WINDOW,)  4B:_(BULKHEAD,LEGROOM,)  4C:_(BULKHEAD,LEGROOM,AISLE,)        4D:", map);
             Assert.Contains("\n18A:_(WINDOW,) ", map);
             Assert.DoesNotContain(" 3A:", map);
-            Assert.Contains(" 12A:_(EXITROW,)  12B:_(EXITROW,) ", SeatMap(pnr, "EXITROW"));
+            Assert.Contains("\n12A:_(EXITROW,) 12B:_(EXITROW,) 12C:_(EXITROW,) ", SeatMap(pnr, "EXITROW"));
         }
 
         [Fact]
