@@ -22,8 +22,7 @@ namespace Stubs
 
         public static void Start()
         {
-            flights = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "abacus-flights.txt"))
-                .Where(l => l.Length > 0 && !l.StartsWith("#")).Select(l => l.Split(' ')).ToArray();
+            flights = Program.Data("abacus-flights.txt").Select(l => l.Split(' ')).ToArray();
             Program.Listen("http://127.0.0.1:8104/", Handle);
         }
 

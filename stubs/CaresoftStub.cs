@@ -17,8 +17,7 @@ namespace Stubs
 
         public static void Start()
         {
-            tokens = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "caresoft-tokens.txt"))
-                .Where(l => l.Length > 0 && !l.StartsWith("#")).ToArray();
+            tokens = Program.Data("caresoft-tokens.txt");
             Program.Listen("http://127.0.0.1:8101/", Handle);
         }
 

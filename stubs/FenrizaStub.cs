@@ -23,20 +23,8 @@ namespace Stubs
             JObject orders = JObject.Parse(File.ReadAllText(Path.Combine(data, "fenriza-orders.json")));
             approved = (JArray)orders["approved"];
             refunds = (JArray)orders["refund"];
-            accounts = File.ReadAllLines(Path.Combine(data, "fenriza-accounts.txt")).Where(l => l.Length > 0 && !l.StartsWith("#")).ToArray();
+            accounts = Program.Data("fenriza-accounts.txt");
             Program.Listen("http://127.0.0.1:8102/", Handle);
-        }
-
-        // Chunked, as Mono's HttpWebRequest frees the connection at the end of a chunked body only, and FENRIZA.asmx.cs
-        // never closes its responses: with a Content-Length the third call would wait for a free connection.
-        static void Reply(HttpListenerContext ctx, int status, string body)
-        {
-            byte[] data = Encoding.UTF8.GetBytes(body);
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "application/json; charset=utf-8";
-            ctx.Response.SendChunked = true;
-            ctx.Response.OutputStream.Write(data, 0, data.Length);
-            ctx.Response.Close();
         }
 
         static void Handle(HttpListenerContext ctx)
@@ -44,26 +32,26 @@ namespace Stubs
             string auth = ctx.Request.Headers["Authorization"] ?? "";
             if (!auth.StartsWith("Basic ") || !accounts.Contains(Encoding.GetEncoding("ISO-8859-1").GetString(Convert.FromBase64String(auth.Substring(6)))))
             {
-                Reply(ctx, 401, "{\"Message\":\"Authorization has been denied for this request.\"}");
+                Program.Reply(ctx, 401, "{\"Message\":\"Authorization has been denied for this request.\"}", "application/json");
                 return;
             }
             string path = ctx.Request.Url.AbsolutePath, method = ctx.Request.HttpMethod;
             lock (imported)
             {
                 if (method == "GET" && path == "/api/po/getapprovedorders")
-                    Reply(ctx, 200, new JArray(approved.Where(o => !imported.Contains((Guid)o["PoId"]))).ToString());
+                    Program.Reply(ctx, 200, new JArray(approved.Where(o => !imported.Contains((Guid)o["PoId"]))).ToString(), "application/json");
                 else if (method == "GET" && path == "/api/po/getRefundOrders")
-                    Reply(ctx, 200, refunds.ToString());
+                    Program.Reply(ctx, 200, refunds.ToString(), "application/json");
                 else if (method == "POST" && path == "/api/po/markImportedPOs")
                 {
                     int marked = 0;
                     foreach (Guid id in JArray.Parse(Program.Body(ctx)).Select(t => (Guid)t))
                         if (approved.Any(o => (Guid)o["PoId"] == id) && imported.Add(id))
                             marked++;
-                    Reply(ctx, 200, marked.ToString());
+                    Program.Reply(ctx, 200, marked.ToString(), "application/json");
                 }
                 else
-                    Reply(ctx, 404, "{\"Message\":\"No resource found.\"}");
+                    Program.Reply(ctx, 404, "{\"Message\":\"No resource found.\"}", "application/json");
             }
         }
     }

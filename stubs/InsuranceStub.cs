@@ -29,8 +29,7 @@ namespace Stubs
 
         public static void Start()
         {
-            accounts = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "insurance-accounts.txt"))
-                .Where(l => l.Length > 0 && !l.StartsWith("#")).Select(l => l.Split(' ')).ToArray();
+            accounts = Program.Data("insurance-accounts.txt").Select(l => l.Split(' ')).ToArray();
             Program.Listen("http://127.0.0.1:8103/", Handle);
         }
 

@@ -20,8 +20,7 @@ namespace Stubs
 
         public static void Start()
         {
-            schedule = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "jetstar-schedule.txt"))
-                .Where(l => l.Length > 0 && !l.StartsWith("#")).Select(l => l.Split('|')).ToArray();
+            schedule = Program.Data("jetstar-schedule.txt").Select(l => l.Split('|')).ToArray();
             Program.Listen("http://127.0.0.1:8105/", Handle);
         }
 

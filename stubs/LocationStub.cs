@@ -17,8 +17,7 @@ namespace Stubs
 
         public static void Start()
         {
-            lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "locations.txt"))
-                .Where(l => l.Length > 0 && !l.StartsWith("#")).Select(l => l.Split('|')).ToArray();
+            lines = Program.Data("locations.txt").Select(l => l.Split('|')).ToArray();
             Program.Listen("http://127.0.0.1:8106/", Handle);
         }
 
@@ -41,13 +40,7 @@ namespace Stubs
                         new JProperty("Routes", new JArray(lines.Where(r => r[0] == "R" && (r[1] == l[1] || r[2] == l[1]))
                             .Select(r => r[1] == l[1] ? r[2] : r[1])))));
             }
-            // Chunked: Mono's HttpWebRequest frees the connection at the end of a chunked body only, and RouteProgram
-            // never closes its response.
-            byte[] data = Encoding.UTF8.GetBytes(countries.ToString());
-            ctx.Response.ContentType = "application/json; charset=utf-8";
-            ctx.Response.SendChunked = true;
-            ctx.Response.OutputStream.Write(data, 0, data.Length);
-            ctx.Response.Close();
+            Program.Reply(ctx, 200, countries.ToString(), "application/json");
         }
     }
 }

@@ -2,6 +2,7 @@
 // Each stand-in is a class of its own with a Start() method; Main starts them all.
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -50,6 +51,15 @@ namespace Stubs
                 return reader.ReadToEnd();
         }
 
+        /// <summary>The lines of data/file, comments and blank lines left out.</summary>
+        public static string[] Data(string file)
+        {
+            return File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", file))
+                .Where(l => l.Trim().Length > 0 && !l.StartsWith("#")).ToArray();
+        }
+
+        // Chunked, as Mono's HttpWebRequest frees the connection at the end of a chunked body only, and FENRIZA.asmx.cs
+        // and RouteProgram never close their responses: with a Content-Length the third call would wait for a connection.
         public static void Reply(HttpListenerContext ctx, int status, string body, string contentType)
         {
             try
@@ -57,7 +67,7 @@ namespace Stubs
                 byte[] data = Encoding.UTF8.GetBytes(body);
                 ctx.Response.StatusCode = status;
                 ctx.Response.ContentType = contentType + "; charset=utf-8";
-                ctx.Response.ContentLength64 = data.Length;
+                ctx.Response.SendChunked = true;
                 ctx.Response.OutputStream.Write(data, 0, data.Length);
                 ctx.Response.Close();
             }

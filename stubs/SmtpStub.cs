@@ -71,8 +71,7 @@ namespace Stubs
                         string name = Encoding.UTF8.GetString(Convert.FromBase64String(reader.ReadLine()));
                         say("334 UGFzc3dvcmQ6");
                         string password = Encoding.UTF8.GetString(Convert.FromBase64String(reader.ReadLine()));
-                        bool known = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "smtp-accounts.txt"))
-                            .Contains(name + " " + password);
+                        bool known = Program.Data("smtp-accounts.txt").Contains(name + " " + password);
                         user = known ? name : null;
                         say(known ? "235 2.7.0 Authentication successful" : "535 5.7.8 Authentication credentials invalid");
                     }
