@@ -281,27 +281,27 @@ namespace API_Program.BookingManager {
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        OneWay,
+        OneWay = 1,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        RoundTrip,
+        RoundTrip = 2,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        HalfRound,
+        HalfRound = 4,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        OpenJaw,
+        OpenJaw = 8,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        CircleTrip,
+        CircleTrip = 16,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        All,
+        All = OneWay | RoundTrip | HalfRound | OpenJaw | CircleTrip,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
