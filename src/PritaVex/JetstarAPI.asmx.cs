@@ -217,7 +217,7 @@ namespace PritaVex
 
                     request.addPaymentToBookingReqData.PaymentFields[1] = new PaymentField();
                     request.addPaymentToBookingReqData.PaymentFields[1].FieldName = "CC::VerificationCode";
-                    request.addPaymentToBookingReqData.Expiration = DateTime.Parse("2025-01-01");
+                    request.addPaymentToBookingReqData.Expiration = DateTime.Today.AddYears(1);
                     if(!paymentMode.Equals("TP"))
                     {
                         if(paymentMode.Equals("AX"))
