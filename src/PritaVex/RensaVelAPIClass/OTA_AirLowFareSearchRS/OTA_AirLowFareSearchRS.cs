@@ -499,21 +499,31 @@ namespace PritaVex.RensaVelAPIClass.OTA_AirLowFareSearchRS {
     /// </summary>
     [System.Xml.Serialization.XmlRoot(ElementName = "OriginDestinationOption", Namespace = "OTA_AirLowFareSearchRQ")]
     public class OriginDestinationOption {
-        private FlightSegment flightSegmentField;
+        private System.Collections.Generic.List<FlightSegment> flightSegmentListField;
         private string elapsedTimeField;
         private string departureCountryField;
         private string arrivalCountryField;
         /// <summary>
-        /// Holds one FlightSegment rather than a list, so code that walks segments gets at most one
-        /// per option.
+        /// Returns the first FlightSegment of the option. Every segment, in document order, is
+        /// held in FlightSegmentList.
         /// </summary>
-        [System.Xml.Serialization.XmlElement(ElementName = "FlightSegment", Namespace = "OTA_AirLowFareSearchRQ")]
+        [System.Xml.Serialization.XmlIgnore]
         public FlightSegment FlightSegment {
             get {
-                return this.flightSegmentField;
+                return (this.flightSegmentListField != null && this.flightSegmentListField.Count > 0) ? this.flightSegmentListField[0] : null;
             }
             set {
-                this.flightSegmentField = value;
+                this.flightSegmentListField = value == null ? null : new System.Collections.Generic.List<FlightSegment> { value };
+            }
+        }
+
+        [System.Xml.Serialization.XmlElement(ElementName = "FlightSegment", Namespace = "OTA_AirLowFareSearchRQ")]
+        public System.Collections.Generic.List<FlightSegment> FlightSegmentList {
+            get {
+                return this.flightSegmentListField;
+            }
+            set {
+                this.flightSegmentListField = value;
             }
         }
 
@@ -550,18 +560,28 @@ namespace PritaVex.RensaVelAPIClass.OTA_AirLowFareSearchRS {
 
     [System.Xml.Serialization.XmlRoot(ElementName = "OriginDestinationOptions", Namespace = "OTA_AirLowFareSearchRQ")]
     public class OriginDestinationOptions {
-        private OriginDestinationOption originDestinationOptionField;
+        private System.Collections.Generic.List<OriginDestinationOption> originDestinationOptionListField;
         /// <summary>
-        /// Holds one OriginDestinationOption rather than a list, so each OriginDestinationOptions
-        /// yields at most one option.
+        /// Returns the first OriginDestinationOption. Every option, in document order, is held in
+        /// OriginDestinationOptionList.
         /// </summary>
-        [System.Xml.Serialization.XmlElement(ElementName = "OriginDestinationOption", Namespace = "OTA_AirLowFareSearchRQ")]
+        [System.Xml.Serialization.XmlIgnore]
         public OriginDestinationOption OriginDestinationOption {
             get {
-                return this.originDestinationOptionField;
+                return (this.originDestinationOptionListField != null && this.originDestinationOptionListField.Count > 0) ? this.originDestinationOptionListField[0] : null;
             }
             set {
-                this.originDestinationOptionField = value;
+                this.originDestinationOptionListField = value == null ? null : new System.Collections.Generic.List<OriginDestinationOption> { value };
+            }
+        }
+
+        [System.Xml.Serialization.XmlElement(ElementName = "OriginDestinationOption", Namespace = "OTA_AirLowFareSearchRQ")]
+        public System.Collections.Generic.List<OriginDestinationOption> OriginDestinationOptionList {
+            get {
+                return this.originDestinationOptionListField;
+            }
+            set {
+                this.originDestinationOptionListField = value;
             }
         }
     }
