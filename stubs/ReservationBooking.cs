@@ -86,7 +86,7 @@ namespace Stubs
         }
 
         /// <summary>
-        /// Adds the payment when its method, currency and amount fit the balance (and, for AG, the account is the
+        /// Adds the payment when its method, currency and amount fit the balance, a card has not expired (and, for AG, the account is the
         /// agent's organisation); otherwise answers its validation errors and adds nothing.
         /// </summary>
         public AddPaymentToBookingResponse AddPaymentToBooking(AddPaymentToBookingRequest request)
@@ -103,6 +103,8 @@ namespace Stubs
                     error = "Payment currency " + p.QuotedCurrencyCode + " differs from booking currency " + booking.CurrencyCode;
                 else if (p.QuotedAmount <= 0 || p.QuotedAmount > booking.BookingSum.BalanceDue)
                     error = "Payment amount " + p.QuotedAmount + " does not fit the balance due " + booking.BookingSum.BalanceDue;
+                else if (p.PaymentMethodCode != "AG" && p.Expiration < DateTime.Today)
+                    error = "Card " + p.AccountNumber + " expired on " + p.Expiration.ToString("yyyy-MM-dd");
                 else if (p.PaymentMethodCode == "AG" && p.AccountNumber != session.Agent.Organisation)
                     error = "Agency account " + p.AccountNumber + " is not the account of agent " + session.Agent.Name;
                 if (error == null)
