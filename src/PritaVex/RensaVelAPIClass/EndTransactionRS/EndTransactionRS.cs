@@ -1,66 +1,16 @@
-using System.Xml;
 using System.Xml.Serialization;
-
 namespace PritaVex.RensaVelAPIClass.EndTransactionRS
 {
     /// <summary>
-    /// CreateDateTime stays a string, so no date format is enforced when reading.
+    /// The root element must match this name and namespace exactly, or XmlSerializer throws.
     /// </summary>
-    [XmlRoot(ElementName="Source", Namespace="EndTransactionRQ")]
-    public class Source
-    {
-        string createDateTime;
-        [XmlAttribute(AttributeName="CreateDateTime")]
-        public string CreateDateTime
-        {
-            get
-            {
-                return this.createDateTime;
-            }
-
-            set
-            {
-                this.createDateTime = value;
-            }
-
-        }
-    }
-
-    [XmlRoot(ElementName="ItineraryRef", Namespace="EndTransactionRQ")]
-    public class ItineraryRef
-    {
-        Source source;
-        string id;
-        [XmlElement(ElementName="Source", Namespace="EndTransactionRQ")]
-        public Source Source
-        {
-            get
-            {
-                return this.source;
-            }
-
-            set
-            {
-                this.source = value;
-            }
-
-        }
-        /// <summary>
-        /// The attribute name is uppercase "ID" and must match case-sensitively.
-        /// </summary>
-        [XmlAttribute(AttributeName="ID")]
-        public string ID
-        {
-            get
-            {
-                return this.id;
-            }
-
-            set
-            {
-                this.id = value;
-            }
-
-        }
-    }
+    [XmlRoot(ElementName="EndTransactionRS", Namespace="EndTransactionRQ")]
+    public class EndTransactionRS {
+		[XmlElement(ElementName="ItineraryRef", Namespace="EndTransactionRQ")]
+		public ItineraryRef ItineraryRef { get; set; }
+		[XmlElement(ElementName="Text", Namespace="EndTransactionRQ")]
+		public string Text { get; set; }
+		[XmlAttribute(AttributeName="Version")]
+		public string Version { get; set; }
+	}
 }
