@@ -824,7 +824,7 @@ namespace API_Program
          *******************************************************************************************/
         public string CreateBooking(PriceItineraryRequest priceItinRequest, int numADT, int numCHD, string currency, string sourceOrg, string agentCode, string[] paxInfo, string paymentMode, string cultureCode, string email, string address, string telephone, string agentPhone)
         {
-            string pnr = string.Empty;
+            string flightNumber = string.Empty;
 
             bool createSuccess = false;
 
@@ -1028,7 +1028,7 @@ namespace API_Program
             getBookingRequest.Signature = signature;
             GetBookingFromStateResponse getBookingResponse = bookingAPI.GetBookingFromState(getBookingRequest);
 
-            pnr = getBookingResponse.BookingData.Journeys[0].Segments[0].FlightDesignator.FlightNumber;
+            flightNumber = getBookingResponse.BookingData.Journeys[0].Segments[0].FlightDesignator.FlightNumber;
 
             // This balance is read before the contact update, and it is the amount quoted in the
             // payment below.
@@ -1431,12 +1431,12 @@ namespace API_Program
                 }
             }
 
-            // The caller gets comma-separated fields: the record locator, the value held in pnr,
+            // The caller gets comma-separated fields: the record locator, the value held in flightNumber,
             // then postPaymentResult. Because that last part starts with its own comma, an
-            // approved payment of 100 with id 55 on locator AB12CD and pnr 123 gives
+            // approved payment of 100 with id 55 on locator AB12CD and flight number 123 gives
             // "AB12CD,123,,100,<created>,AB12CD_55,Success,". If polling runs out, or no payment
             // is returned, the third field is "Pending".
-            return bookingCommitResponse.BookingUpdateResponseData.Success.RecordLocator + "," + pnr + "," + postPaymentResult + ",";
+            return bookingCommitResponse.BookingUpdateResponseData.Success.RecordLocator + "," + flightNumber + "," + postPaymentResult + ",";
 
         }
 
