@@ -542,17 +542,17 @@ namespace API_Program
             // found for the segment before it, starting from 0.
             int FareClassIndex = 0;
             int scheduleIndex = 0;
-            int legIdx = journeyIndex - 1;
-            Segment segment = availResponse.GetTripAvailabilityResponse.Schedules[scheduleIndex][0].Journeys[legIdx].Segments[0];
+            int zeroBasedJourneyIndex = journeyIndex - 1;
+            Segment segment = availResponse.GetTripAvailabilityResponse.Schedules[scheduleIndex][0].Journeys[zeroBasedJourneyIndex].Segments[0];
 
             // Sized as the number of journeys times the segment count of the chosen outbound
             // journey.
-            SegmentSSRRequest[] segSSRs = new SegmentSSRRequest[priceJourneyData.PriceJourneys.Length * availResponse.GetTripAvailabilityResponse.Schedules[0][0].Journeys[legIdx].Segments.Length];
+            SegmentSSRRequest[] segSSRs = new SegmentSSRRequest[priceJourneyData.PriceJourneys.Length * availResponse.GetTripAvailabilityResponse.Schedules[0][0].Journeys[zeroBasedJourneyIndex].Segments.Length];
             GetSSRAvailabilityRequest ssr = new GetSSRAvailabilityRequest();
             ssr.Signature = signature;
             SSRAvailabilityRequest ssrAvail = new SSRAvailabilityRequest();
             ssrAvail.SSRCollectionsMode = SSRCollectionsMode.Segment;
-            ssrAvail.InventoryLegKeys = new String[priceJourneyData.PriceJourneys.Length * availResponse.GetTripAvailabilityResponse.Schedules[0][0].Journeys[legIdx].Segments.Length];
+            ssrAvail.InventoryLegKeys = new String[priceJourneyData.PriceJourneys.Length * availResponse.GetTripAvailabilityResponse.Schedules[0][0].Journeys[zeroBasedJourneyIndex].Segments.Length];
 
             PassengerInfant bookingInfantName = null;
 
@@ -596,7 +596,7 @@ namespace API_Program
             // Inside this loop, we will go through each PriceJourney that we have
             for (int i = 0, ssrIndex = 0; i < priceJourneyData.PriceJourneys.Length; i++)
             {
-                Segment[] segments = availResponse.GetTripAvailabilityResponse.Schedules[i][0].Journeys[legIdx].Segments;
+                Segment[] segments = availResponse.GetTripAvailabilityResponse.Schedules[i][0].Journeys[zeroBasedJourneyIndex].Segments;
 
                 // Inside the PriceJourney, we have a list of Segments as well, which we will create market by market
                 priceJourneyData.PriceJourneys[i] = new PriceJourney();
@@ -756,7 +756,7 @@ namespace API_Program
                 priceJourneyData.PriceJourneys[i].Segments = priceSegments;
 
                 
-                    sellkeyData.JourneySellKeys[i].JourneySellKey = availResponse.GetTripAvailabilityResponse.Schedules[i][0].Journeys[legIdx].JourneySellKey;
+                    sellkeyData.JourneySellKeys[i].JourneySellKey = availResponse.GetTripAvailabilityResponse.Schedules[i][0].Journeys[zeroBasedJourneyIndex].JourneySellKey;
                 
             }
             webRequest.ItineraryPriceRequest.SSRRequest.SegmentSSRRequests = segSSRs;
