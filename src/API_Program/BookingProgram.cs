@@ -1458,7 +1458,7 @@ namespace API_Program
                 sellRequest.SellRequestData.SellSSR.SSRRequest = new SSRRequest();
 
                 int ssrIdx = 0;
-                int paxIdx = 1;
+                int segmentCount = 1;
                 int ssrPaxIdx = 1;
 
                 String bkLeg = "";
@@ -1481,22 +1481,22 @@ namespace API_Program
                 SegmentSSRRequest[] segSSRs = new SegmentSSRRequest[lgNbr];
 
 
-                // paxIdx is reused as the segment count of the first journey and applied to every
+                // segmentCount comes from the first journey and is applied to every
                 // journey. Each journey must therefore have at least that many segments.
-                paxIdx = booking.Journeys[0].Segments.Length;
+                segmentCount = booking.Journeys[0].Segments.Length;
 
                 for (int j=0;j < booking.Journeys.Length ; j++)
                 {
-                    for (int i = 0; i < paxIdx; i++)
+                    for (int i = 0; i < segmentCount; i++)
                     {
                         // Same occurrence count as in SetItineraryPriceRequest, with the "-"
                         // prefix for the same reason. Here it counts only station pairs, with no
                         // infant slots, and sizes PaxSSRs for this segment.
-                        int ij = Convert.ToString("-" + ssrList).Split(new string[] { (booking.Journeys[j].Segments[i].DepartureStation + booking.Journeys[j].Segments[i].ArrivalStation) },
+                        int ssrCount = Convert.ToString("-" + ssrList).Split(new string[] { (booking.Journeys[j].Segments[i].DepartureStation + booking.Journeys[j].Segments[i].ArrivalStation) },
                                                        StringSplitOptions.RemoveEmptyEntries).Length - 1;
 
 
-                        if (ij >0)
+                        if (ssrCount >0)
                         {
 
                             segSSRs[ssrIdx] = new SegmentSSRRequest();
@@ -1504,7 +1504,7 @@ namespace API_Program
                             segSSRs[ssrIdx].DepartureStation = booking.Journeys[j].Segments[i].DepartureStation;
                             segSSRs[ssrIdx].FlightDesignator = booking.Journeys[j].Segments[i].FlightDesignator;
                             
-                            segSSRs[ssrIdx].PaxSSRs = new PaxSSR[ij];
+                            segSSRs[ssrIdx].PaxSSRs = new PaxSSR[ssrCount];
                             segSSRs[ssrIdx].STD = booking.Journeys[j].Segments[i].STD;
 
                             ssrPaxIdx = 0;
