@@ -1466,14 +1466,14 @@ namespace API_Program
                 for (int q=0; q < ssrLegList.Length; q++)
                 {
 
-                    String[] ssrList1 = ssrLegList[q].Split('-');
+                    String[] ssrFields = ssrLegList[q].Split('-');
                     // Counts distinct station pairs by recording each first field in a
                     // comma-joined string. "ABCDEF-0-X;ABCDEF-1-X;DEFABC-0-X" yields
                     // "ABCDEF,DEFABC," and lgNbr 2. segSSRs gets one slot per distinct pair, and
                     // ssrIdx advances only for booked segments whose pair occurs in the list.
-                    if (bkLeg.IndexOf(ssrList1[0]) < 0)
+                    if (bkLeg.IndexOf(ssrFields[0]) < 0)
                     {
-                        bkLeg = bkLeg + ssrList1[0] + ",";
+                        bkLeg = bkLeg + ssrFields[0] + ",";
                         lgNbr++;
                     }
                 }
@@ -1512,23 +1512,23 @@ namespace API_Program
                             for (int k = 0; k < ssrLegList.Length; k++)
                             {
                                 
-                                String[] ssrList1 = ssrLegList[k].Split('-');
+                                String[] ssrFields = ssrLegList[k].Split('-');
 
                                 // Only entries with exactly three dash-separated fields (pair,
                                 // passenger number, code) are sold. Any other entry is skipped.
-                                if (ssrList1.Length == 3)
+                                if (ssrFields.Length == 3)
                                 {
                                     //if passengernumber matches, assign here the SSR
 
                                     for (int l = 0; l < booking.Passengers.Length; l++)
                                     {
-                                        if (ssrList1[0] == booking.Journeys[j].Segments[i].DepartureStation + booking.Journeys[j].Segments[i].ArrivalStation)
+                                        if (ssrFields[0] == booking.Journeys[j].Segments[i].DepartureStation + booking.Journeys[j].Segments[i].ArrivalStation)
                                         {
 
                                             // The passenger number in the entry must be a
                                             // PassengerNumber present on the booking, or its slot
                                             // in PaxSSRs is not filled.
-                                            if (Convert.ToInt16(ssrList1[1]) == booking.Passengers[l].PassengerNumber)
+                                            if (Convert.ToInt16(ssrFields[1]) == booking.Passengers[l].PassengerNumber)
                                             {
                                                 
                                                 segSSRs[ssrIdx].PaxSSRs[ssrPaxIdx] = new PaxSSR();
@@ -1536,7 +1536,7 @@ namespace API_Program
                                                 segSSRs[ssrIdx].PaxSSRs[ssrPaxIdx].ArrivalStation = booking.Journeys[j].Segments[i].ArrivalStation;
                                                 segSSRs[ssrIdx].PaxSSRs[ssrPaxIdx].DepartureStation = booking.Journeys[j].Segments[i].DepartureStation;
                                                 segSSRs[ssrIdx].PaxSSRs[ssrPaxIdx].PassengerNumber = booking.Passengers[l].PassengerNumber;
-                                                segSSRs[ssrIdx].PaxSSRs[ssrPaxIdx].SSRCode = ssrList1[2];
+                                                segSSRs[ssrIdx].PaxSSRs[ssrPaxIdx].SSRCode = ssrFields[2];
                                                 ssrPaxIdx = ssrPaxIdx + 1;
                                             }
 
