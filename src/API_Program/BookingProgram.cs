@@ -1987,9 +1987,7 @@ namespace API_Program
             GetBookingResponse response = bookingAPI.GetBooking(request);
 
             //Get the booking object from response
-            Booking b = response.Booking;
-
-            return b;
+            return response.Booking;
 
             
         }
@@ -2200,9 +2198,7 @@ namespace API_Program
 
             sreq.SellSeatRequest = request;
 
-            AssignSeatsResponse assignSeatResponse = bookingAPI.AssignSeats(sreq);
-
-            return assignSeatResponse;
+            return bookingAPI.AssignSeats(sreq);
         }
 
         /*
