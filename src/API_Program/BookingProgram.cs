@@ -308,10 +308,10 @@ namespace API_Program
                         // giving 2. Without the prefix only 2 pieces survive and the count would
                         // be 1. PaxSSRs is sized from this count plus the infant count, so it has
                         // to equal the number of entries the loop below accepts for this segment.
-                        int ssrCount = Convert.ToString("-" + sSSRList).Split(new string[] { (segs[j].DepartureStation +  segs[j].ArrivalStation ) },
+                        int ssrCount = ("-" + sSSRList).Split(new string[] { (segs[j].DepartureStation +  segs[j].ArrivalStation ) },
                                    StringSplitOptions.RemoveEmptyEntries).Length - 1;
                         
-                        ssrCount += Convert.ToString("-" + sSSRList).Split(new string[] { "INFT" },
+                        ssrCount += ("-" + sSSRList).Split(new string[] { "INFT" },
                                    StringSplitOptions.RemoveEmptyEntries).Length - 1;
 
                         if (ssrCount > 0) {
@@ -1492,7 +1492,7 @@ namespace API_Program
                         // Same occurrence count as in SetItineraryPriceRequest, with the "-"
                         // prefix for the same reason. Here it counts only station pairs, with no
                         // infant slots, and sizes PaxSSRs for this segment.
-                        int ssrCount = Convert.ToString("-" + ssrList).Split(new string[] { (booking.Journeys[j].Segments[i].DepartureStation + booking.Journeys[j].Segments[i].ArrivalStation) },
+                        int ssrCount = ("-" + ssrList).Split(new string[] { (booking.Journeys[j].Segments[i].DepartureStation + booking.Journeys[j].Segments[i].ArrivalStation) },
                                                        StringSplitOptions.RemoveEmptyEntries).Length - 1;
 
 
