@@ -23,11 +23,11 @@ namespace PritaVex
                 apiServices.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 apiServices.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Tokenkey);
 
-                HttpResponseMessage responseUpdateTicket = apiServices.PostAsync(System.Configuration.ConfigurationManager.AppSettings["CaresoftUrl"] + DomainName + "/api/v1/tickets", new StringContent(Data, Encoding.UTF8, "application/json")).Result;
+                HttpResponseMessage responseNewTicket = apiServices.PostAsync(System.Configuration.ConfigurationManager.AppSettings["CaresoftUrl"] + DomainName + "/api/v1/tickets", new StringContent(Data, Encoding.UTF8, "application/json")).Result;
 
-                dynamic resultUpdateTicket = responseUpdateTicket.Content.ReadAsStringAsync().Result;
+                dynamic resultNewTicket = responseNewTicket.Content.ReadAsStringAsync().Result;
 
-                return resultUpdateTicket;
+                return resultNewTicket;
             }
             
 
