@@ -25,9 +25,7 @@ namespace PritaVex
 
                 HttpResponseMessage responseNewTicket = apiServices.PostAsync(System.Configuration.ConfigurationManager.AppSettings["CaresoftUrl"] + DomainName + "/api/v1/tickets", new StringContent(Data, Encoding.UTF8, "application/json")).Result;
 
-                dynamic resultNewTicket = responseNewTicket.Content.ReadAsStringAsync().Result;
-
-                return resultNewTicket;
+                return responseNewTicket.Content.ReadAsStringAsync().Result;
             }
             
 
@@ -44,9 +42,7 @@ namespace PritaVex
 
                 HttpResponseMessage responseUpdateTicket = apiServices.PutAsync(System.Configuration.ConfigurationManager.AppSettings["CaresoftUrl"] + DomainName + "/api/v1/tickets/" + TicketID, new StringContent(Data, Encoding.UTF8, "application/json")).Result;
 
-                dynamic resultUpdateTicket = responseUpdateTicket.Content.ReadAsStringAsync().Result;
-
-                return resultUpdateTicket;
+                return responseUpdateTicket.Content.ReadAsStringAsync().Result;
             }       
         }
     }
