@@ -392,8 +392,8 @@ namespace PritaVex
         public String CreateBooking(String signature, String username, int numADT, int numCHD, DateTime startDate, DateTime endDate, String departStn, String arriveStn, String currency, String carrierCode, Boolean isReturn, String joureySellKey, String prodClass, String[] paxList, String ssrList, String paymentMode, 
             String email, String address, String telephone, string agentPhone)
         {            
-            String fareType = "ZA";
-            String fareClass = "RE";
+            String fareClass = "ZA";
+            String fareType = "RE";
 
             String sourceOrg="";
             String response = "";
@@ -411,9 +411,9 @@ namespace PritaVex
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             API_Program.BookingProgram bookProgram = new API_Program.BookingProgram(signature);
             API_Program.BookingManager.PriceItineraryRequest req = null; 
-            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareClass, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareType);
+            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareType, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareClass);
 
-            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareClass, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, ssrList);
+            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareType, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, ssrList);
             if (req != null)
             {
                 response = bookProgram.CreateBooking(req, numADT, numCHD, currency, sourceOrg, username, paxList, paymentMode, localeCode, email, address, telephone, agentPhone);
@@ -429,8 +429,8 @@ namespace PritaVex
         {
             String[] paxList = { "MR|TEST|VAN TEST|"};
             String fakeSSR = "SINDPS-0-BG15;";
-            String fareType = "ZA";
-            String fareClass = "RE";
+            String fareClass = "ZA";
+            String fareType = "RE";
 
             String sourceOrg = "";
             String response = "";
@@ -440,9 +440,9 @@ namespace PritaVex
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             API_Program.BookingProgram bookProgram = new API_Program.BookingProgram(signature);
             API_Program.BookingManager.PriceItineraryRequest req = null;
-            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareClass, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareType);
+            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareType, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareClass);
 
-            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareClass, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, fakeSSR);
+            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareType, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, fakeSSR);
             if (req != null)
             {
                 response = bookProgram.CreateBooking(req, numADT, numCHD, currency, sourceOrg, username, paxList, paymentMode, localeCode, email, address, telephone, agentPhone);
@@ -459,8 +459,8 @@ namespace PritaVex
         {
             PriceItineraryResponse response = new PriceItineraryResponse();
 
-            String fareType = "ZA";
-            String fareClass = "RE";
+            String fareClass = "ZA";
+            String fareType = "RE";
             String sourceOrg = ""; 
 
             ServicePointManager.Expect100Continue = true;
@@ -469,8 +469,8 @@ namespace PritaVex
 
             API_Program.BookingManager.PriceItineraryRequest req = null;          
 
-            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareClass, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareType);
-            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareClass, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, ssrList);
+            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareType, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareClass);
+            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareType, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, ssrList);
             if (req != null)
             {
                 response=bookProgram.GetItineraryPrice(req);
@@ -484,8 +484,8 @@ namespace PritaVex
         {
             PriceItineraryResponse response = new PriceItineraryResponse();
             String[] paxList = { "MR|tester|van mot|","MSTR|tester|van hai|2017/05/01" };
-            String fareType = "ZA";
-            String fareClass = "RE";
+            String fareClass = "ZA";
+            String fareType = "RE";
             String sourceOrg = "";
 
             ServicePointManager.Expect100Continue = true;
@@ -494,8 +494,8 @@ namespace PritaVex
 
             API_Program.BookingManager.PriceItineraryRequest req = null;
 
-            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareClass, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareType);
-            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareClass, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, ssrList);
+            API_Program.BookingManager.GetAvailabilityResponse resp = bookProgram.GetAvailability(numADT, numCHD, startDate, endDate, fareType, departStn, arriveStn, currency, sourceOrg, carrierCode, isReturn, fareClass);
+            req = bookProgram.SetItineraryPriceRequest(numADT, numCHD, fareType, currency, resp, sourceOrg, username, isReturn, false, prodClass, joureySellKey, ssrList);
             if (req != null)
             {
                 response = bookProgram.GetItineraryPrice(req);
