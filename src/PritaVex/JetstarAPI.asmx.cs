@@ -53,27 +53,27 @@ namespace PritaVex
             {
                 for (int j = 0; j < resp.GetTripAvailabilityResponse.Schedules[i][0].Journeys.Length; j++)
                 {
-                    API_Program.BookingManager.Journey ob = resp.GetTripAvailabilityResponse.Schedules[i][0].Journeys[j];
+                    API_Program.BookingManager.Journey journey = resp.GetTripAvailabilityResponse.Schedules[i][0].Journeys[j];
                     jetstarFlight fl = new jetstarFlight();
                     fl.Seg = j;
-                    fl.KeySell = ob.JourneySellKey;
+                    fl.KeySell = journey.JourneySellKey;
                     fl.From = resp.GetTripAvailabilityResponse.Schedules[i][0].DepartureStation;
                     fl.To = resp.GetTripAvailabilityResponse.Schedules[i][0].ArrivalStation;
                     fl.DepartDate = resp.GetTripAvailabilityResponse.Schedules[i][0].DepartureDate;
 
-                    for (int k = 0; k < ob.Segments.Length; k++)
+                    for (int k = 0; k < journey.Segments.Length; k++)
                     {
-                        API_Program.BookingManager.Segment sg = ob.Segments[k];
+                        API_Program.BookingManager.Segment sg = journey.Segments[k];
 
-                        jetstarRoute p = new jetstarRoute();
-                        p.Airlines = sg.FlightDesignator.CarrierCode;
-                        p.DepDate = sg.STD;
-                        p.ArrDate = sg.STA;
-                        p.FlightCode = sg.FlightDesignator.FlightNumber;
-                        p.FlightType = sg.Legs[0].LegInfo.EquipmentType;
-                        p.From = sg.DepartureStation;
-                        p.InternationalFlight = sg.International;
-                        p.To = sg.ArrivalStation;
+                        jetstarRoute route = new jetstarRoute();
+                        route.Airlines = sg.FlightDesignator.CarrierCode;
+                        route.DepDate = sg.STD;
+                        route.ArrDate = sg.STA;
+                        route.FlightCode = sg.FlightDesignator.FlightNumber;
+                        route.FlightType = sg.Legs[0].LegInfo.EquipmentType;
+                        route.From = sg.DepartureStation;
+                        route.InternationalFlight = sg.International;
+                        route.To = sg.ArrivalStation;
 
                         for (int f = 0; f < sg.Fares.Length; f++)
                         {
@@ -116,10 +116,10 @@ namespace PritaVex
                                     }
 
                                 }
-                                p.PriceInfo.Add(jp);
+                                route.PriceInfo.Add(jp);
                             }
                         }
-                        fl.RouteInfo.Add(p);
+                        fl.RouteInfo.Add(route);
                     }
                     flist.Add(fl);
                 }
