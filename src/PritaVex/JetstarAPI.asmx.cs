@@ -134,9 +134,7 @@ namespace PritaVex
             ServicePointManager.Expect100Continue = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             API_Program.BookingProgram bookProgram = new API_Program.BookingProgram(signature);
-            API_Program.BookingManager.Booking b = bookProgram.GetBooking(pnr);
-
-            return b;
+            return bookProgram.GetBooking(pnr);
         }
 
         /// <summary>
@@ -512,8 +510,7 @@ namespace PritaVex
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             API_Program.BookingProgram bookProgram = new API_Program.BookingProgram(signature);
             API_Program.BookingManager.Booking b = bookProgram.GetBooking(PNR);
-            String resp=bookProgram.GetSeatAvailability(b, Segment, Leg, SeatType);
-            return resp;
+            return bookProgram.GetSeatAvailability(b, Segment, Leg, SeatType);
         }
 
 
