@@ -40,8 +40,7 @@ namespace PritaVex
             HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
             StreamReader sr = new StreamReader(webResponse.GetResponseStream());
             strJSON = sr.ReadToEnd();
-            List<FENRIZAElement> rst = JsonConvert.DeserializeObject<List<FENRIZAElement>>(strJSON);
-            return rst;
+            return JsonConvert.DeserializeObject<List<FENRIZAElement>>(strJSON);
         }
         /// <summary>
         ///     GetRefund
@@ -65,8 +64,7 @@ namespace PritaVex
             HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
             StreamReader sr = new StreamReader(webResponse.GetResponseStream());
             strJSON = sr.ReadToEnd();
-            List<FENRIZAElement> rst = JsonConvert.DeserializeObject<List<FENRIZAElement>>(strJSON);
-            return rst;
+            return JsonConvert.DeserializeObject<List<FENRIZAElement>>(strJSON);
         }
         /// <summary>
         ///     RemarkABCSYS
