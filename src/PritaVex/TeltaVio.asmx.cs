@@ -190,7 +190,7 @@ namespace PritaVex
             string sResult = web.GetWebContent(System.Configuration.ConfigurationManager.AppSettings["InsuranceUrl"] + "?op=GetTravelPolicy", ref cont, Data, "POST", "", "", "text/xml");
             XmlSerializer serializer = new XmlSerializer(typeof(SolviZa.Envelope));
 
-            StringReader reader = new StringReader(sResult.ToString().Replace("Com.acegroup", "Comacegroup"));
+            StringReader reader = new StringReader(sResult.Replace("Com.acegroup", "Comacegroup"));
             SolviZa.Envelope result = (SolviZa.Envelope)serializer.Deserialize(reader);
 
             var sResultReturn = result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.MsgStatus.MsgStatusCd;
@@ -353,7 +353,7 @@ namespace PritaVex
             string sResult = web.GetWebContent(System.Configuration.ConfigurationManager.AppSettings["InsuranceUrl"] + "?op=GetTravelQuote", ref cont, Data, "POST", "", "", "text/xml");
             XmlSerializer serializer = new XmlSerializer(typeof(PelneDex.Envelope));
 
-            StringReader reader = new StringReader(sResult.ToString().Replace("Com.acegroup", "Comacegroup"));
+            StringReader reader = new StringReader(sResult.Replace("Com.acegroup", "Comacegroup"));
             PelneDex.Envelope result = (PelneDex.Envelope)serializer.Deserialize(reader);
 
             var sResultReturn = result.Body.GetTravelQuoteResponse.ACORD.InsuranceSvcRs.PersPkgPolicyQuoteInqRs.MsgStatus.MsgStatusCd;
