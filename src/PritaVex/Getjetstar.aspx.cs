@@ -24,15 +24,15 @@ namespace PritaVex
             {
                 // One cookie jar is shared by every request below, so the session opened by the
                 // form page carries through to the final search.
-                CookieContainer jarVJ = new CookieContainer();
+                CookieContainer cookieJar = new CookieContainer();
                 var client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
-                client.CookieContainer = jarVJ;
+                client.CookieContainer = cookieJar;
                 var request = new RestRequest(Method.GET);
                 request.AddParameter("culture", "vi-VN");
                 request.AddHeader("cache-control", "no-cache");
                 IRestResponse response = client.Execute(request);
                 client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
-                client.CookieContainer = jarVJ;
+                client.CookieContainer = cookieJar;
                 request = new RestRequest(Method.POST);
                 request.AddHeader("Referer", System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
                 // The route, dates and currency in this post are fixed; only the passenger counts
@@ -66,7 +66,7 @@ namespace PritaVex
                 request.AddParameter("ControlGroupSearchView%24AvailabilitySearchInputSearchView%24fromCS", "yes");
                 response = client.Execute(request);
                 client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarSearchUrl"]);
-                client.CookieContainer = jarVJ;
+                client.CookieContainer = cookieJar;
                 request = new RestRequest(Method.GET);
                 request.AddParameter("culture", "vi-VN");
                 request.AddHeader("cache-control", "no-cache");
@@ -74,7 +74,7 @@ namespace PritaVex
                 // Each query value is URL-encoded before joining; a missing parameter yields an
                 // empty value. The travel date is read from "departdate2".
                 client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["JetstarFlightsUrl"] + "?origin1=" + HttpUtility.UrlEncode(Request.QueryString["from"])+"&destination1="+ HttpUtility.UrlEncode(Request.QueryString["to"])+ "&departuredate1="+ HttpUtility.UrlEncode(Request.QueryString["departdate2"])+ "&adults="+ HttpUtility.UrlEncode(Request.QueryString["adt"])+ "&children="+ HttpUtility.UrlEncode(Request.QueryString["chd"])+ "&infants="+ HttpUtility.UrlEncode(Request.QueryString["inf"])+ "&currency=VND");
-                client.CookieContainer = jarVJ;
+                client.CookieContainer = cookieJar;
                 request = new RestRequest(Method.GET);
                 request.AddHeader("cache-control", "no-cache");
                 response = client.Execute(request);
