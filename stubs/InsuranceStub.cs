@@ -96,11 +96,15 @@ namespace Stubs
             }
 
             XElement amt = new XElement(ns + (quote ? "InsuredFullToBePaidAmt" : "CurrentTermAmt"), new XElement(ns + "Amt", amount), new XElement(ns + "CurCd", currency));
-            XElement policy = new XElement(ns + "PersPolicy", new XElement(ns + "CompanyProductCd", (string)policyRq.Element(req + "CompanyProductCd")));
-            if (quote)
-                policy.Add(new XElement(ns + "QuoteInfo", amt));
-            else
-                policy.Add(amt, new XElement(ns + "PolicyNumber", policyNumber), new XElement(ns + "PolicyStatusCd", policyNumber == "" ? "" : "Issued"));
+            XElement policy = null; // a failed call carries only its status, no policy details
+            if (status == "Success")
+            {
+                policy = new XElement(ns + "PersPolicy", new XElement(ns + "CompanyProductCd", (string)policyRq.Element(req + "CompanyProductCd")));
+                if (quote)
+                    policy.Add(new XElement(ns + "QuoteInfo", amt));
+                else
+                    policy.Add(amt, new XElement(ns + "PolicyNumber", policyNumber), new XElement(ns + "PolicyStatusCd", "Issued"));
+            }
             XElement reply = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
                 new XElement(Soap + "Body", new XElement(Ws + (quote ? "GetTravelQuoteResponse" : "GetTravelPolicyResponse"),
                     new XElement(ns + "ACORD",

@@ -195,9 +195,9 @@ namespace PritaVex
 
             var sResultReturn = result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.MsgStatus.MsgStatusCd;
             sResultReturn += "|" + result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.MsgStatus.MsgStatusDesc;
-            sResultReturn += "|" + result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.PersPolicy.CurrentTermAmt.Amt;
-            sResultReturn += "|" + result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.PersPolicy.CurrentTermAmt.CurCd;
-            sResultReturn += "|" + result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.PersPolicy.PolicyNumber;
+            sResultReturn += "|" + result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.PersPolicy?.CurrentTermAmt.Amt;
+            sResultReturn += "|" + result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.PersPolicy?.CurrentTermAmt.CurCd;
+            sResultReturn += "|" + result.Body.GetTravelPolicyResponse.ACORD.InsuranceSvcRs.PersPkgPolicyAddRs.PersPolicy?.PolicyNumber;
             sResultReturn += "|" + SplitSubString("<DataItem key=\"PolicySchedule\" type=\"System.String\"><value>", "</value>", sResult).Replace("&amp;", "&");
 
             return sResultReturn;
@@ -358,8 +358,8 @@ namespace PritaVex
 
             var sResultReturn = result.Body.GetTravelQuoteResponse.ACORD.InsuranceSvcRs.PersPkgPolicyQuoteInqRs.MsgStatus.MsgStatusCd;
             sResultReturn += "|" + result.Body.GetTravelQuoteResponse.ACORD.InsuranceSvcRs.PersPkgPolicyQuoteInqRs.MsgStatus.MsgStatusDesc;
-            sResultReturn += "|" + result.Body.GetTravelQuoteResponse.ACORD.InsuranceSvcRs.PersPkgPolicyQuoteInqRs.PersPolicy.QuoteInfo.InsuredFullToBePaidAmt.Amt;
-            sResultReturn += "|" + result.Body.GetTravelQuoteResponse.ACORD.InsuranceSvcRs.PersPkgPolicyQuoteInqRs.PersPolicy.QuoteInfo.InsuredFullToBePaidAmt.CurCd;
+            sResultReturn += "|" + result.Body.GetTravelQuoteResponse.ACORD.InsuranceSvcRs.PersPkgPolicyQuoteInqRs.PersPolicy?.QuoteInfo?.InsuredFullToBePaidAmt.Amt;
+            sResultReturn += "|" + result.Body.GetTravelQuoteResponse.ACORD.InsuranceSvcRs.PersPkgPolicyQuoteInqRs.PersPolicy?.QuoteInfo?.InsuredFullToBePaidAmt.CurCd;
             return sResultReturn;
         }
 
